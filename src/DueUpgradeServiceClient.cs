@@ -1,0 +1,1210 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace PopupControl.UpgradeServices
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name = "Due_SoftwareVersionInfo", Namespace = "http://velrovel.com/")]
+    [KnownType(typeof(Due_SoftwareDownloadableVersionInfo))]
+    public class Due_SoftwareVersionInfo : Due_SoftwareVersion
+    {
+        private long PackageSizeField;
+        [OptionalFieldAttribute()]
+        private UpgradeCommand[] SqlCommandsField;
+        private System.Nullable<System.DateTime> InstallationDateField;
+        private bool IsLicenseBlockedField;
+        private bool IsUpgradeAvailableField;
+        private bool IsNFRField;
+        [OptionalFieldAttribute()]
+        private string LicenseKeyField;
+        [OptionalFieldAttribute()]
+        private string ModuliLicenzaKeyField;
+        [OptionalFieldAttribute()]
+        private string DatiLicenzaKeyField;
+
+        [OptionalFieldAttribute()]
+        private string PackageChecksumField;
+
+        [DataMemberAttribute(IsRequired = true)]
+        public long PackageSize
+        {
+            get
+            {
+                return this.PackageSizeField;
+            }
+            set
+            {
+                if ((this.PackageSizeField.Equals(value) != true))
+                {
+                    this.PackageSizeField = value;
+                    this.RaisePropertyChanged("PackageSize");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false)]
+        public UpgradeCommand[] SqlCommands
+        {
+            get
+            {
+                return this.SqlCommandsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.SqlCommandsField, value) != true))
+                {
+                    this.SqlCommandsField = value;
+                    this.RaisePropertyChanged("SqlCommands");
+                }
+            }
+        }
+
+        [DataMemberAttribute(IsRequired = true, Order = 2)]
+        public System.Nullable<System.DateTime> InstallationDate
+        {
+            get
+            {
+                return this.InstallationDateField;
+            }
+            set
+            {
+                if ((this.InstallationDateField.Equals(value) != true))
+                {
+                    this.InstallationDateField = value;
+                    this.RaisePropertyChanged("InstallationDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute(IsRequired = true, Order = 3)]
+        public bool IsLicenseBlocked
+        {
+            get
+            {
+                return this.IsLicenseBlockedField;
+            }
+            set
+            {
+                if ((this.IsLicenseBlockedField.Equals(value) != true))
+                {
+                    this.IsLicenseBlockedField = value;
+                    this.RaisePropertyChanged("IsLicenseBlocked");
+                }
+            }
+        }
+
+        [DataMemberAttribute(IsRequired = true, Order = 4)]
+        public bool IsUpgradeAvailable
+        {
+            get
+            {
+                return this.IsUpgradeAvailableField;
+            }
+            set
+            {
+                if ((this.IsUpgradeAvailableField.Equals(value) != true))
+                {
+                    this.IsUpgradeAvailableField = value;
+                    this.RaisePropertyChanged("IsUpgradeAvailable");
+                }
+            }
+        }
+
+        [DataMemberAttribute(IsRequired = true, Order = 5)]
+        public bool IsNFR
+        {
+            get
+            {
+                return this.IsNFRField;
+            }
+            set
+            {
+                if ((this.IsNFRField.Equals(value) != true))
+                {
+                    this.IsNFRField = value;
+                    this.RaisePropertyChanged("IsNFR");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 6)]
+        public string LicenseKey
+        {
+            get
+            {
+                return this.LicenseKeyField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.LicenseKeyField, value) != true))
+                {
+                    this.LicenseKeyField = value;
+                    this.RaisePropertyChanged("LicenseKey");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 7)]
+        public string ModuliLicenzaKey
+        {
+            get
+            {
+                return this.ModuliLicenzaKeyField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ModuliLicenzaKeyField, value) != true))
+                {
+                    this.ModuliLicenzaKeyField = value;
+                    this.RaisePropertyChanged("ModuliLicenzaKey");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 8)]
+        public string DatiLicenzaKey
+        {
+            get
+            {
+                return this.DatiLicenzaKeyField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DatiLicenzaKeyField, value) != true))
+                {
+                    this.DatiLicenzaKeyField = value;
+                    this.RaisePropertyChanged("DatiLicenzaKey");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 9)]
+        public string PackageChecksum
+        {
+            get
+            {
+                return this.PackageChecksumField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.PackageChecksumField, value) != true))
+                {
+                    this.PackageChecksumField = value;
+                    this.RaisePropertyChanged("PackageChecksum");
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name = "Due_SoftwareDownloadableVersionInfo", Namespace = "http://velrovel.com/")]
+    public class Due_SoftwareDownloadableVersionInfo : Due_SoftwareVersionInfo
+    {
+        [OptionalFieldAttribute()]
+        private string DownloadUriField;
+
+        [DataMemberAttribute(EmitDefaultValue = false)]
+        public string DownloadUri
+        {
+            get
+            {
+                return this.DownloadUriField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DownloadUriField, value) != true))
+                {
+                    this.DownloadUriField = value;
+                    this.RaisePropertyChanged("DownloadUri");
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="Due_SoftwareInstanceInfo", Namespace="http://velrovel.com/")]
+    public class Due_SoftwareInstanceInfo : Due_VersionedItem
+    {
+        [OptionalFieldAttribute()]
+        private string LicenseKeyField;
+        [OptionalFieldAttribute()]
+        private UpgradeCommand FixUpgradeCommandField;
+        private bool IsStartFixSqlCommandField;
+        private bool IsStopFixSqlCommandField;
+        [OptionalFieldAttribute()]
+        private string CompanyNameField;
+        [OptionalFieldAttribute()]
+        private string CompanyBusinessCodeField;
+        [OptionalFieldAttribute()]
+        private string CompanyContactEmailField;
+        [OptionalFieldAttribute()]
+        private string CompanyContactPhoneField;
+        [OptionalFieldAttribute()]
+        private string LicenseActivationDateField;
+        [OptionalFieldAttribute()]
+        private string MaintenanceExpiryDateField;
+        [OptionalFieldAttribute()]
+        private string AddressStreetField;
+        [OptionalFieldAttribute()]
+        private string AddressZipField;
+        [OptionalFieldAttribute()]
+        private string AddressCityField;
+        [OptionalFieldAttribute()]
+        private string AddressProvinceField;
+        [OptionalFieldAttribute()]
+        private string ResellerCompanyNameField;
+        [OptionalFieldAttribute()]
+        private string ResellerInfoField;
+        [OptionalFieldAttribute()]
+        private string ClientMachineNameField;
+        [OptionalFieldAttribute()]
+        private string TimeBombExpiryDateField;
+        [OptionalFieldAttribute()]
+        private string DemoDaysField;
+        [OptionalFieldAttribute()]
+        private string ActivationsCountField;
+        [OptionalFieldAttribute()]
+        private string TerminalLicensesCountField;
+        [OptionalFieldAttribute()]
+        private Due_PlatformInfo PlatformInfoField;
+        [OptionalFieldAttribute()]
+        private Due_SqlServerInfo SqlServerInfoField;
+        [OptionalFieldAttribute()]
+        private string DescriptionField;
+        [OptionalFieldAttribute()]
+        private string NameField;
+
+        [DataMemberAttribute(EmitDefaultValue = false)]
+        public string LicenseKey
+        {
+            get
+            {
+                return this.LicenseKeyField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.LicenseKeyField, value) != true))
+                {
+                    this.LicenseKeyField = value;
+                    this.RaisePropertyChanged("LicenseKey");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public UpgradeCommand FixUpgradeCommand
+        {
+            get
+            {
+                return this.FixUpgradeCommandField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.FixUpgradeCommandField, value) != true))
+                {
+                    this.FixUpgradeCommandField = value;
+                    this.RaisePropertyChanged("FixUpgradeCommand");
+                }
+            }
+        }
+
+        [DataMemberAttribute(IsRequired = true, Order = 2)]
+        public bool IsStartFixSqlCommand
+        {
+            get
+            {
+                return this.IsStartFixSqlCommandField;
+            }
+            set
+            {
+                if ((this.IsStartFixSqlCommandField.Equals(value) != true))
+                {
+                    this.IsStartFixSqlCommandField = value;
+                    this.RaisePropertyChanged("IsStartFixSqlCommand");
+                }
+            }
+        }
+
+        [DataMemberAttribute(IsRequired = true, Order = 3)]
+        public bool IsStopFixSqlCommand
+        {
+            get
+            {
+                return this.IsStopFixSqlCommandField;
+            }
+            set
+            {
+                if ((this.IsStopFixSqlCommandField.Equals(value) != true))
+                {
+                    this.IsStopFixSqlCommandField = value;
+                    this.RaisePropertyChanged("IsStopFixSqlCommand");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 4)]
+        public string CompanyName
+        {
+            get
+            {
+                return this.CompanyNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CompanyNameField, value) != true))
+                {
+                    this.CompanyNameField = value;
+                    this.RaisePropertyChanged("CompanyName");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 5)]
+        public string CompanyBusinessCode
+        {
+            get
+            {
+                return this.CompanyBusinessCodeField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CompanyBusinessCodeField, value) != true))
+                {
+                    this.CompanyBusinessCodeField = value;
+                    this.RaisePropertyChanged("CompanyBusinessCode");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 6)]
+        public string CompanyContactEmail
+        {
+            get
+            {
+                return this.CompanyContactEmailField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CompanyContactEmailField, value) != true))
+                {
+                    this.CompanyContactEmailField = value;
+                    this.RaisePropertyChanged("CompanyContactEmail");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 7)]
+        public string CompanyContactPhone
+        {
+            get
+            {
+                return this.CompanyContactPhoneField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CompanyContactPhoneField, value) != true))
+                {
+                    this.CompanyContactPhoneField = value;
+                    this.RaisePropertyChanged("CompanyContactPhone");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 8)]
+        public string LicenseActivationDate
+        {
+            get
+            {
+                return this.LicenseActivationDateField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.LicenseActivationDateField, value) != true))
+                {
+                    this.LicenseActivationDateField = value;
+                    this.RaisePropertyChanged("LicenseActivationDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 9)]
+        public string MaintenanceExpiryDate
+        {
+            get
+            {
+                return this.MaintenanceExpiryDateField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.MaintenanceExpiryDateField, value) != true))
+                {
+                    this.MaintenanceExpiryDateField = value;
+                    this.RaisePropertyChanged("MaintenanceExpiryDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 10)]
+        public string AddressStreet
+        {
+            get
+            {
+                return this.AddressStreetField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.AddressStreetField, value) != true))
+                {
+                    this.AddressStreetField = value;
+                    this.RaisePropertyChanged("AddressStreet");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 11)]
+        public string AddressZip
+        {
+            get
+            {
+                return this.AddressZipField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.AddressZipField, value) != true))
+                {
+                    this.AddressZipField = value;
+                    this.RaisePropertyChanged("AddressZip");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 12)]
+        public string AddressCity
+        {
+            get
+            {
+                return this.AddressCityField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.AddressCityField, value) != true))
+                {
+                    this.AddressCityField = value;
+                    this.RaisePropertyChanged("AddressCity");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 13)]
+        public string AddressProvince
+        {
+            get
+            {
+                return this.AddressProvinceField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.AddressProvinceField, value) != true))
+                {
+                    this.AddressProvinceField = value;
+                    this.RaisePropertyChanged("AddressProvince");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 14)]
+        public string ResellerCompanyName
+        {
+            get
+            {
+                return this.ResellerCompanyNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ResellerCompanyNameField, value) != true))
+                {
+                    this.ResellerCompanyNameField = value;
+                    this.RaisePropertyChanged("ResellerCompanyName");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 15)]
+        public string ResellerInfo
+        {
+            get
+            {
+                return this.ResellerInfoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ResellerInfoField, value) != true))
+                {
+                    this.ResellerInfoField = value;
+                    this.RaisePropertyChanged("ResellerInfo");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 16)]
+        public string ClientMachineName
+        {
+            get
+            {
+                return this.ClientMachineNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ClientMachineNameField, value) != true))
+                {
+                    this.ClientMachineNameField = value;
+                    this.RaisePropertyChanged("ClientMachineName");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 17)]
+        public string TimeBombExpiryDate
+        {
+            get
+            {
+                return this.TimeBombExpiryDateField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TimeBombExpiryDateField, value) != true))
+                {
+                    this.TimeBombExpiryDateField = value;
+                    this.RaisePropertyChanged("TimeBombExpiryDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 18)]
+        public string DemoDays
+        {
+            get
+            {
+                return this.DemoDaysField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DemoDaysField, value) != true))
+                {
+                    this.DemoDaysField = value;
+                    this.RaisePropertyChanged("DemoDays");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 19)]
+        public string ActivationsCount
+        {
+            get
+            {
+                return this.ActivationsCountField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ActivationsCountField, value) != true))
+                {
+                    this.ActivationsCountField = value;
+                    this.RaisePropertyChanged("ActivationsCount");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 20)]
+        public string TerminalLicensesCount
+        {
+            get
+            {
+                return this.TerminalLicensesCountField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TerminalLicensesCountField, value) != true))
+                {
+                    this.TerminalLicensesCountField = value;
+                    this.RaisePropertyChanged("TerminalLicensesCount");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 21)]
+        public Due_PlatformInfo PlatformInfo
+        {
+            get
+            {
+                return this.PlatformInfoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.PlatformInfoField, value) != true))
+                {
+                    this.PlatformInfoField = value;
+                    this.RaisePropertyChanged("PlatformInfo");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 22)]
+        public Due_SqlServerInfo SqlServerInfo
+        {
+            get
+            {
+                return this.SqlServerInfoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.SqlServerInfoField, value) != true))
+                {
+                    this.SqlServerInfoField = value;
+                    this.RaisePropertyChanged("SqlServerInfo");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 23)]
+        public string Description
+        {
+            get
+            {
+                return this.DescriptionField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true))
+                {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 24)]
+        public string Name
+        {
+            get
+            {
+                return this.NameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.NameField, value) != true))
+                {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="UpgradeCommand", Namespace="http://velrovel.com/")]
+    public class UpgradeCommand : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        [NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        private int CommandIdField;
+        [OptionalFieldAttribute()]
+        private string SqlScriptField;
+        [OptionalFieldAttribute()]
+        private string SqlScriptNameField;
+        [OptionalFieldAttribute()]
+        private string FilePathAndNameField;
+        [OptionalFieldAttribute()]
+        private string ServerNameField;
+        [OptionalFieldAttribute()]
+        private string DatabaseNameField;
+        [OptionalFieldAttribute()]
+        private string DbTypeField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public int CommandId
+        {
+            get
+            {
+                return this.CommandIdField;
+            }
+            set
+            {
+                if ((this.CommandIdField.Equals(value) != true))
+                {
+                    this.CommandIdField = value;
+                    this.RaisePropertyChanged("CommandId");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false)]
+        public string SqlScript
+        {
+            get
+            {
+                return this.SqlScriptField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.SqlScriptField, value) != true))
+                {
+                    this.SqlScriptField = value;
+                    this.RaisePropertyChanged("SqlScript");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false)]
+        public string SqlScriptName
+        {
+            get
+            {
+                return this.SqlScriptNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.SqlScriptNameField, value) != true))
+                {
+                    this.SqlScriptNameField = value;
+                    this.RaisePropertyChanged("SqlScriptName");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string FilePathAndName
+        {
+            get
+            {
+                return this.FilePathAndNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.FilePathAndNameField, value) != true))
+                {
+                    this.FilePathAndNameField = value;
+                    this.RaisePropertyChanged("FilePathAndName");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string ServerName
+        {
+            get
+            {
+                return this.ServerNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ServerNameField, value) != true))
+                {
+                    this.ServerNameField = value;
+                    this.RaisePropertyChanged("ServerName");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string DatabaseName
+        {
+            get
+            {
+                return this.DatabaseNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DatabaseNameField, value) != true))
+                {
+                    this.DatabaseNameField = value;
+                    this.RaisePropertyChanged("DatabaseName");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string DbType
+        {
+            get
+            {
+                return this.DbTypeField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DbTypeField, value) != true))
+                {
+                    this.DbTypeField = value;
+                    this.RaisePropertyChanged("DbType");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="Due_PlatformInfo", Namespace="http://velrovel.com/")]
+    public class Due_PlatformInfo : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        [NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [OptionalFieldAttribute()]
+        private string OSNativeLanguageCodeField;
+        [OptionalFieldAttribute()]
+        private string OSLanguageCodeField;
+        [OptionalFieldAttribute()]
+        private string CPUArchitectureField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false)]
+        public string OSNativeLanguageCode
+        {
+            get
+            {
+                return this.OSNativeLanguageCodeField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.OSNativeLanguageCodeField, value) != true))
+                {
+                    this.OSNativeLanguageCodeField = value;
+                    this.RaisePropertyChanged("OSNativeLanguageCode");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string OSLanguageCode
+        {
+            get
+            {
+                return this.OSLanguageCodeField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.OSLanguageCodeField, value) != true))
+                {
+                    this.OSLanguageCodeField = value;
+                    this.RaisePropertyChanged("OSLanguageCode");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string CPUArchitecture
+        {
+            get
+            {
+                return this.CPUArchitectureField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CPUArchitectureField, value) != true))
+                {
+                    this.CPUArchitectureField = value;
+                    this.RaisePropertyChanged("CPUArchitecture");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="Due_SqlServerInfo", Namespace="http://velrovel.com/")]
+    public class Due_SqlServerInfo : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        [NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        private bool IsInstalledField;
+        [OptionalFieldAttribute()]
+        private string VersionField;
+        [OptionalFieldAttribute()]
+        private string EditionField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMemberAttribute(IsRequired=true)]
+        public bool IsInstalled
+        {
+            get
+            {
+                return this.IsInstalledField;
+            }
+            set
+            {
+                if ((this.IsInstalledField.Equals(value) != true))
+                {
+                    this.IsInstalledField = value;
+                    this.RaisePropertyChanged("IsInstalled");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false)]
+        public string Version
+        {
+            get
+            {
+                return this.VersionField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.VersionField, value) != true))
+                {
+                    this.VersionField = value;
+                    this.RaisePropertyChanged("Version");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string Edition
+        {
+            get
+            {
+                return this.EditionField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.EditionField, value) != true))
+                {
+                    this.EditionField = value;
+                    this.RaisePropertyChanged("Edition");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="Due_SoftwarePrerequisites", Namespace="http://velrovel.com/")]
+    public class Due_SoftwarePrerequisites : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        [NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [OptionalFieldAttribute()]
+        private string FileNameField;
+        [OptionalFieldAttribute()]
+        private string DownloadUriField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false)]
+        public string FileName
+        {
+            get
+            {
+                return this.FileNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.FileNameField, value) != true))
+                {
+                    this.FileNameField = value;
+                    this.RaisePropertyChanged("FileName");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string DownloadUri
+        {
+            get
+            {
+                return this.DownloadUriField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DownloadUriField, value) != true))
+                {
+                    this.DownloadUriField = value;
+                    this.RaisePropertyChanged("DownloadUri");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCurrentCommercialMessageRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCurrentCommercialMessage", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetCurrentCommercialMessageRequestBody Body;
+        
+        public GetCurrentCommercialMessageRequest()
+        {
+        }
+        
+        public GetCurrentCommercialMessageRequest(PopupControl.UpgradeServices.GetCurrentCommercialMessageRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetCurrentCommercialMessageRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string LicenseKey;
+        
+        public GetCurrentCommercialMessageRequestBody()
+        {
+        }
+        
+        public GetCurrentCommercialMessageRequestBody(string LicenseKey)
+        {
+            this.LicenseKey = LicenseKey;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCurrentCommercialMessageResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCurrentCommercialMessageResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetCurrentCommercialMessageResponseBody Body;
+        
+        public GetCurrentCommercialMessageResponse()
+        {
+        }
+        
+        public GetCurrentCommercialMessageResponse(PopupControl.UpgradeServices.GetCurrentCommercialMessageResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetCurrentCommercialMessageResponseBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_CommercialMessage GetCurrentCommercialMessageResult;
+        
+        public GetCurrentCommercialMessageResponseBody()
+        {
+        }
+        
+        public GetCurrentCommercialMessageResponseBody(PopupControl.UpgradeServices.Due_CommercialMessage GetCurrentCommercialMessageResult)
+        {
+            this.GetCurrentCommercialMessageResult = GetCurrentCommercialMessageResult;
+        }
+    }
+}

@@ -1207,4 +1207,874 @@ namespace PopupControl.UpgradeServices
             this.GetCurrentCommercialMessageResult = GetCurrentCommercialMessageResult;
         }
     }
+
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="Due_VersionedItem", Namespace="http://velrovel.com/")]
+    public class Due_VersionedItem : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        [NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [OptionalFieldAttribute()]
+        private string VersionField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false)]
+        public string Version
+        {
+            get
+            {
+                return this.VersionField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.VersionField, value) != true))
+                {
+                    this.VersionField = value;
+                    this.RaisePropertyChanged("Version");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="Due_SoftwareVersion", Namespace="http://velrovel.com/")]
+    public class Due_SoftwareVersion : Due_VersionedItem
+    {
+    }
+
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="Due_CommercialMessage", Namespace="http://velrovel.com/")]
+    public class Due_CommercialMessage : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        [NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        private int IdField;
+        [OptionalFieldAttribute()]
+        private string TitleField;
+        [OptionalFieldAttribute()]
+        private string TextField;
+        [OptionalFieldAttribute()]
+        private string UrlField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMemberAttribute(IsRequired=true)]
+        public int Id
+        {
+            get
+            {
+                return this.IdField;
+            }
+            set
+            {
+                if ((this.IdField.Equals(value) != true))
+                {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Title
+        {
+            get
+            {
+                return this.TitleField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TitleField, value) != true))
+                {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string Text
+        {
+            get
+            {
+                return this.TextField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TextField, value) != true))
+                {
+                    this.TextField = value;
+                    this.RaisePropertyChanged("Text");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string Url
+        {
+            get
+            {
+                return this.UrlField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.UrlField, value) != true))
+                {
+                    this.UrlField = value;
+                    this.RaisePropertyChanged("Url");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class setDataLetturaMessaggioRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="setDataLetturaMessaggio", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.setDataLetturaMessaggioRequestBody Body;
+        
+        public setDataLetturaMessaggioRequest()
+        {
+        }
+        
+        public setDataLetturaMessaggioRequest(PopupControl.UpgradeServices.setDataLetturaMessaggioRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class setDataLetturaMessaggioRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string LicenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int MessageId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public PopupControl.UpgradeServices.DataToUpdate DataToUpdate;
+        
+        public setDataLetturaMessaggioRequestBody()
+        {
+        }
+        
+        public setDataLetturaMessaggioRequestBody(string LicenseKey, int MessageId, PopupControl.UpgradeServices.DataToUpdate DataToUpdate)
+        {
+            this.LicenseKey = LicenseKey;
+            this.MessageId = MessageId;
+            this.DataToUpdate = DataToUpdate;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class setDataLetturaMessaggioResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="setDataLetturaMessaggioResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.setDataLetturaMessaggioResponseBody Body;
+        
+        public setDataLetturaMessaggioResponse()
+        {
+        }
+        
+        public setDataLetturaMessaggioResponse(PopupControl.UpgradeServices.setDataLetturaMessaggioResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class setDataLetturaMessaggioResponseBody
+    {
+        
+        public setDataLetturaMessaggioResponseBody()
+        {
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SearchUpgradeRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchUpgrade", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.SearchUpgradeRequestBody Body;
+        
+        public SearchUpgradeRequest()
+        {
+        }
+        
+        public SearchUpgradeRequest(PopupControl.UpgradeServices.SearchUpgradeRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class SearchUpgradeRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo;
+        
+        public SearchUpgradeRequestBody()
+        {
+        }
+        
+        public SearchUpgradeRequestBody(PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo)
+        {
+            this.InstanceInfo = InstanceInfo;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SearchUpgradeResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchUpgradeResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.SearchUpgradeResponseBody Body;
+        
+        public SearchUpgradeResponse()
+        {
+        }
+        
+        public SearchUpgradeResponse(PopupControl.UpgradeServices.SearchUpgradeResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class SearchUpgradeResponseBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareVersionInfo SearchUpgradeResult;
+        
+        public SearchUpgradeResponseBody()
+        {
+        }
+        
+        public SearchUpgradeResponseBody(PopupControl.UpgradeServices.Due_SoftwareVersionInfo SearchUpgradeResult)
+        {
+            this.SearchUpgradeResult = SearchUpgradeResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FixingSqlCommandKnowledgeRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FixingSqlCommandKnowledge", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.FixingSqlCommandKnowledgeRequestBody Body;
+        
+        public FixingSqlCommandKnowledgeRequest()
+        {
+        }
+        
+        public FixingSqlCommandKnowledgeRequest(PopupControl.UpgradeServices.FixingSqlCommandKnowledgeRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class FixingSqlCommandKnowledgeRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo;
+        
+        public FixingSqlCommandKnowledgeRequestBody()
+        {
+        }
+        
+        public FixingSqlCommandKnowledgeRequestBody(PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo)
+        {
+            this.InstanceInfo = InstanceInfo;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FixingSqlCommandKnowledgeResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FixingSqlCommandKnowledgeResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.FixingSqlCommandKnowledgeResponseBody Body;
+        
+        public FixingSqlCommandKnowledgeResponse()
+        {
+        }
+        
+        public FixingSqlCommandKnowledgeResponse(PopupControl.UpgradeServices.FixingSqlCommandKnowledgeResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class FixingSqlCommandKnowledgeResponseBody
+    {
+        
+        public FixingSqlCommandKnowledgeResponseBody()
+        {
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class NotifyUpgradeCompletionRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NotifyUpgradeCompletion", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.NotifyUpgradeCompletionRequestBody Body;
+        
+        public NotifyUpgradeCompletionRequest()
+        {
+        }
+        
+        public NotifyUpgradeCompletionRequest(PopupControl.UpgradeServices.NotifyUpgradeCompletionRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class NotifyUpgradeCompletionRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo;
+        
+        public NotifyUpgradeCompletionRequestBody()
+        {
+        }
+        
+        public NotifyUpgradeCompletionRequestBody(PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo)
+        {
+            this.InstanceInfo = InstanceInfo;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class NotifyUpgradeCompletionResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NotifyUpgradeCompletionResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.NotifyUpgradeCompletionResponseBody Body;
+        
+        public NotifyUpgradeCompletionResponse()
+        {
+        }
+        
+        public NotifyUpgradeCompletionResponse(PopupControl.UpgradeServices.NotifyUpgradeCompletionResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class NotifyUpgradeCompletionResponseBody
+    {
+        
+        public NotifyUpgradeCompletionResponseBody()
+        {
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class NotifyInstallerDownloadCompletionRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NotifyInstallerDownloadCompletion", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.NotifyInstallerDownloadCompletionRequestBody Body;
+        
+        public NotifyInstallerDownloadCompletionRequest()
+        {
+        }
+        
+        public NotifyInstallerDownloadCompletionRequest(PopupControl.UpgradeServices.NotifyInstallerDownloadCompletionRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class NotifyInstallerDownloadCompletionRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo;
+        
+        public NotifyInstallerDownloadCompletionRequestBody()
+        {
+        }
+        
+        public NotifyInstallerDownloadCompletionRequestBody(PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo)
+        {
+            this.InstanceInfo = InstanceInfo;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class NotifyInstallerDownloadCompletionResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NotifyInstallerDownloadCompletionResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.NotifyInstallerDownloadCompletionResponseBody Body;
+        
+        public NotifyInstallerDownloadCompletionResponse()
+        {
+        }
+        
+        public NotifyInstallerDownloadCompletionResponse(PopupControl.UpgradeServices.NotifyInstallerDownloadCompletionResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class NotifyInstallerDownloadCompletionResponseBody
+    {
+        
+        public NotifyInstallerDownloadCompletionResponseBody()
+        {
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetPrerequisitesDownloadInfoForRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPrerequisitesDownloadInfoFor", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetPrerequisitesDownloadInfoForRequestBody Body;
+        
+        public GetPrerequisitesDownloadInfoForRequest()
+        {
+        }
+        
+        public GetPrerequisitesDownloadInfoForRequest(PopupControl.UpgradeServices.GetPrerequisitesDownloadInfoForRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetPrerequisitesDownloadInfoForRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo;
+        
+        public GetPrerequisitesDownloadInfoForRequestBody()
+        {
+        }
+        
+        public GetPrerequisitesDownloadInfoForRequestBody(PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo)
+        {
+            this.InstanceInfo = InstanceInfo;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetPrerequisitesDownloadInfoForResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPrerequisitesDownloadInfoForResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetPrerequisitesDownloadInfoForResponseBody Body;
+        
+        public GetPrerequisitesDownloadInfoForResponse()
+        {
+        }
+        
+        public GetPrerequisitesDownloadInfoForResponse(PopupControl.UpgradeServices.GetPrerequisitesDownloadInfoForResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetPrerequisitesDownloadInfoForResponseBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwarePrerequisites[] GetPrerequisitesDownloadInfoForResult;
+        
+        public GetPrerequisitesDownloadInfoForResponseBody()
+        {
+        }
+        
+        public GetPrerequisitesDownloadInfoForResponseBody(PopupControl.UpgradeServices.Due_SoftwarePrerequisites[] GetPrerequisitesDownloadInfoForResult)
+        {
+            this.GetPrerequisitesDownloadInfoForResult = GetPrerequisitesDownloadInfoForResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetSqlServerDownloadInfoForRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSqlServerDownloadInfoFor", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetSqlServerDownloadInfoForRequestBody Body;
+        
+        public GetSqlServerDownloadInfoForRequest()
+        {
+        }
+        
+        public GetSqlServerDownloadInfoForRequest(PopupControl.UpgradeServices.GetSqlServerDownloadInfoForRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetSqlServerDownloadInfoForRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo;
+        
+        public GetSqlServerDownloadInfoForRequestBody()
+        {
+        }
+        
+        public GetSqlServerDownloadInfoForRequestBody(PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo)
+        {
+            this.InstanceInfo = InstanceInfo;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetSqlServerDownloadInfoForResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSqlServerDownloadInfoForResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetSqlServerDownloadInfoForResponseBody Body;
+        
+        public GetSqlServerDownloadInfoForResponse()
+        {
+        }
+        
+        public GetSqlServerDownloadInfoForResponse(PopupControl.UpgradeServices.GetSqlServerDownloadInfoForResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetSqlServerDownloadInfoForResponseBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwarePrerequisites GetSqlServerDownloadInfoForResult;
+        
+        public GetSqlServerDownloadInfoForResponseBody()
+        {
+        }
+        
+        public GetSqlServerDownloadInfoForResponseBody(PopupControl.UpgradeServices.Due_SoftwarePrerequisites GetSqlServerDownloadInfoForResult)
+        {
+            this.GetSqlServerDownloadInfoForResult = GetSqlServerDownloadInfoForResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFullSetupDownloadInfoForRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFullSetupDownloadInfoFor", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetFullSetupDownloadInfoForRequestBody Body;
+        
+        public GetFullSetupDownloadInfoForRequest()
+        {
+        }
+        
+        public GetFullSetupDownloadInfoForRequest(PopupControl.UpgradeServices.GetFullSetupDownloadInfoForRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetFullSetupDownloadInfoForRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo;
+        
+        public GetFullSetupDownloadInfoForRequestBody()
+        {
+        }
+        
+        public GetFullSetupDownloadInfoForRequestBody(PopupControl.UpgradeServices.Due_SoftwareInstanceInfo InstanceInfo)
+        {
+            this.InstanceInfo = InstanceInfo;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFullSetupDownloadInfoForResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFullSetupDownloadInfoForResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.GetFullSetupDownloadInfoForResponseBody Body;
+        
+        public GetFullSetupDownloadInfoForResponse()
+        {
+        }
+        
+        public GetFullSetupDownloadInfoForResponse(PopupControl.UpgradeServices.GetFullSetupDownloadInfoForResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class GetFullSetupDownloadInfoForResponseBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PopupControl.UpgradeServices.Due_SoftwareDownloadableVersionInfo GetFullSetupDownloadInfoForResult;
+        
+        public GetFullSetupDownloadInfoForResponseBody()
+        {
+        }
+        
+        public GetFullSetupDownloadInfoForResponseBody(PopupControl.UpgradeServices.Due_SoftwareDownloadableVersionInfo GetFullSetupDownloadInfoForResult)
+        {
+            this.GetFullSetupDownloadInfoForResult = GetFullSetupDownloadInfoForResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class LoginRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Login", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.LoginRequestBody Body;
+        
+        public LoginRequest()
+        {
+        }
+        
+        public LoginRequest(PopupControl.UpgradeServices.LoginRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class LoginRequestBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string UserName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Password;
+        
+        public LoginRequestBody()
+        {
+        }
+        
+        public LoginRequestBody(string UserName, string Password)
+        {
+            this.UserName = UserName;
+            this.Password = Password;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class LoginResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoginResponse", Namespace="http://velrovel.com/", Order=0)]
+        public PopupControl.UpgradeServices.LoginResponseBody Body;
+        
+        public LoginResponse()
+        {
+        }
+        
+        public LoginResponse(PopupControl.UpgradeServices.LoginResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://velrovel.com/")]
+    public class LoginResponseBody
+    {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool LoginResult;
+        
+        public LoginResponseBody()
+        {
+        }
+        
+        public LoginResponseBody(bool LoginResult)
+        {
+            this.LoginResult = LoginResult;
+        }
+    }
 }

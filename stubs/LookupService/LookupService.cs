@@ -124,7 +124,7 @@ namespace PopupControl.Stubs
                     XElement body = new XElement(XName.Get(operation.Name + "Response", Namespace));
                     if (result != null)
                     {
-                        // XElement writes bool, int and DateTime values with XmlConvert.
+                        // XElement writes bool and DateTime values with XmlConvert, an int as its digits.
                         body.Add(new XElement(XName.Get(operation.Name + "Result", Namespace), result));
                     }
                     reply = Message.CreateMessage(MessageVersion.Soap11, null, body.CreateReader());

@@ -2077,4 +2077,185 @@ namespace PopupControl.UpgradeServices
             this.LoginResult = LoginResult;
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class Due_LookupServiceSoapClient : System.ServiceModel.ClientBase<PopupControl.UpgradeServices.Due_LookupServiceSoap>, PopupControl.UpgradeServices.Due_LookupServiceSoap
+    {
+        
+        public Due_LookupServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress)
+        {
+        }
+        
+        public GetCurrentCommercialMessageResponse GetCurrentCommercialMessage(GetCurrentCommercialMessageRequest request)
+        {
+            return base.Channel.GetCurrentCommercialMessage(request);
+        }
+        
+        public System.Threading.Tasks.Task<GetCurrentCommercialMessageResponse> GetCurrentCommercialMessageAsync(GetCurrentCommercialMessageRequest request)
+        {
+            return base.Channel.GetCurrentCommercialMessageAsync(request);
+        }
+        
+        public setDataLetturaMessaggioResponse setDataLetturaMessaggio(setDataLetturaMessaggioRequest request)
+        {
+            return base.Channel.setDataLetturaMessaggio(request);
+        }
+        
+        public System.Threading.Tasks.Task<setDataLetturaMessaggioResponse> setDataLetturaMessaggioAsync(setDataLetturaMessaggioRequest request)
+        {
+            return base.Channel.setDataLetturaMessaggioAsync(request);
+        }
+        
+        public SearchUpgradeResponse SearchUpgrade(SearchUpgradeRequest request)
+        {
+            return base.Channel.SearchUpgrade(request);
+        }
+        
+        public System.Threading.Tasks.Task<SearchUpgradeResponse> SearchUpgradeAsync(SearchUpgradeRequest request)
+        {
+            return base.Channel.SearchUpgradeAsync(request);
+        }
+        
+        public FixingSqlCommandKnowledgeResponse FixingSqlCommandKnowledge(FixingSqlCommandKnowledgeRequest request)
+        {
+            return base.Channel.FixingSqlCommandKnowledge(request);
+        }
+        
+        public System.Threading.Tasks.Task<FixingSqlCommandKnowledgeResponse> FixingSqlCommandKnowledgeAsync(FixingSqlCommandKnowledgeRequest request)
+        {
+            return base.Channel.FixingSqlCommandKnowledgeAsync(request);
+        }
+        
+        public NotifyUpgradeCompletionResponse NotifyUpgradeCompletion(NotifyUpgradeCompletionRequest request)
+        {
+            return base.Channel.NotifyUpgradeCompletion(request);
+        }
+        
+        public System.Threading.Tasks.Task<NotifyUpgradeCompletionResponse> NotifyUpgradeCompletionAsync(NotifyUpgradeCompletionRequest request)
+        {
+            return base.Channel.NotifyUpgradeCompletionAsync(request);
+        }
+        
+        public NotifyInstallerDownloadCompletionResponse NotifyInstallerDownloadCompletion(NotifyInstallerDownloadCompletionRequest request)
+        {
+            return base.Channel.NotifyInstallerDownloadCompletion(request);
+        }
+        
+        public System.Threading.Tasks.Task<NotifyInstallerDownloadCompletionResponse> NotifyInstallerDownloadCompletionAsync(NotifyInstallerDownloadCompletionRequest request)
+        {
+            return base.Channel.NotifyInstallerDownloadCompletionAsync(request);
+        }
+        
+        public GetPrerequisitesDownloadInfoForResponse GetPrerequisitesDownloadInfoFor(GetPrerequisitesDownloadInfoForRequest request)
+        {
+            return base.Channel.GetPrerequisitesDownloadInfoFor(request);
+        }
+        
+        public System.Threading.Tasks.Task<GetPrerequisitesDownloadInfoForResponse> GetPrerequisitesDownloadInfoForAsync(GetPrerequisitesDownloadInfoForRequest request)
+        {
+            return base.Channel.GetPrerequisitesDownloadInfoForAsync(request);
+        }
+        
+        public GetSqlServerDownloadInfoForResponse GetSqlServerDownloadInfoFor(GetSqlServerDownloadInfoForRequest request)
+        {
+            return base.Channel.GetSqlServerDownloadInfoFor(request);
+        }
+        
+        public System.Threading.Tasks.Task<GetSqlServerDownloadInfoForResponse> GetSqlServerDownloadInfoForAsync(GetSqlServerDownloadInfoForRequest request)
+        {
+            return base.Channel.GetSqlServerDownloadInfoForAsync(request);
+        }
+        
+        public GetFullSetupDownloadInfoForResponse GetFullSetupDownloadInfoFor(GetFullSetupDownloadInfoForRequest request)
+        {
+            return base.Channel.GetFullSetupDownloadInfoFor(request);
+        }
+        
+        public System.Threading.Tasks.Task<GetFullSetupDownloadInfoForResponse> GetFullSetupDownloadInfoForAsync(GetFullSetupDownloadInfoForRequest request)
+        {
+            return base.Channel.GetFullSetupDownloadInfoForAsync(request);
+        }
+        
+        public bool IsWorking()
+        {
+            return base.Channel.IsWorking();
+        }
+        
+        public System.Threading.Tasks.Task<bool> IsWorkingAsync()
+        {
+            return base.Channel.IsWorkingAsync();
+        }
+        
+        public int GetVersion()
+        {
+            return base.Channel.GetVersion();
+        }
+        
+        public System.Threading.Tasks.Task<int> GetVersionAsync()
+        {
+            return base.Channel.GetVersionAsync();
+        }
+        
+        public LoginResponse Login(LoginRequest request)
+        {
+            return base.Channel.Login(request);
+        }
+        
+        public System.Threading.Tasks.Task<LoginResponse> LoginAsync(LoginRequest request)
+        {
+            return base.Channel.LoginAsync(request);
+        }
+        
+        public void LogOut()
+        {
+            base.Channel.LogOut();
+        }
+        
+        public System.Threading.Tasks.Task LogOutAsync()
+        {
+            return base.Channel.LogOutAsync();
+        }
+        
+        public bool CheckServiceStatus()
+        {
+            return base.Channel.CheckServiceStatus();
+        }
+        
+        public System.Threading.Tasks.Task<bool> CheckServiceStatusAsync()
+        {
+            return base.Channel.CheckServiceStatusAsync();
+        }
+        
+        public bool IsAuthenticated()
+        {
+            return base.Channel.IsAuthenticated();
+        }
+        
+        public System.Threading.Tasks.Task<bool> IsAuthenticatedAsync()
+        {
+            return base.Channel.IsAuthenticatedAsync();
+        }
+        
+        public int GetServicePercentualLoad()
+        {
+            return base.Channel.GetServicePercentualLoad();
+        }
+        
+        public System.Threading.Tasks.Task<int> GetServicePercentualLoadAsync()
+        {
+            return base.Channel.GetServicePercentualLoadAsync();
+        }
+        
+        public System.DateTime GetServiceNextGrantedAvailability()
+        {
+            return base.Channel.GetServiceNextGrantedAvailability();
+        }
+        
+        public System.Threading.Tasks.Task<System.DateTime> GetServiceNextGrantedAvailabilityAsync()
+        {
+            return base.Channel.GetServiceNextGrantedAvailabilityAsync();
+        }
+    }
 }
